@@ -8,8 +8,8 @@ namespace Microsoft.Tools.WindowsInstallerXml
     public class PcaVerbose : WixVerbose
     {
         public PcaVerbose(SourceLineNumberCollection sourceLineNumbers, int id, int level, string resourceName, params object[] messageArgs) : base(sourceLineNumbers, id, level, resourceName, messageArgs)
-         {
-         }
+        {
+        }
 
         /// <summary>
         /// Overridden so verbose text comes from this extension's resources, not the base class's.
