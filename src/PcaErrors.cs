@@ -1,7 +1,5 @@
 namespace Microsoft.Tools.WindowsInstallerXml
 {
-    using System.Resources;
-
     /// <summary>
     /// Errors specific to the process configuration extension.
     /// </summary>
